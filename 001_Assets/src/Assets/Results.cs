@@ -1,0 +1,63 @@
+using System;
+using UnityEngine;
+using System.Collections.Generic;
+using Boo.Lang.Runtime;
+
+[System.Serializable]
+public class Results : MonoBehaviour
+{
+	public GameObject coin1;
+	public GameObject coin2;
+	public GameObject coin3;
+	public Results()
+	{
+	}
+	public void Start()
+	{
+		StartCoroutine_Auto(Coin1());
+	}
+	public System.Collections.IEnumerator Coin1()
+	{
+		yield return new WaitForSeconds((float)1);
+		if (Globals.levelcoins >= 1)
+		    coin1.active = true;
+		StartCoroutine_Auto(Coin2());
+	}
+	public System.Collections.IEnumerator Coin2()
+	{
+		yield return new WaitForSeconds(0.5f);
+		if (Globals.levelcoins >= 2)
+		    coin2.active = true;
+		StartCoroutine_Auto(Coin3());
+	}
+	public System.Collections.IEnumerator Coin3()
+	{
+		yield return new WaitForSeconds(0.5f);
+		if (Globals.levelcoins >= 3)
+		    coin3.active = true;
+	}
+	public void Main()
+	{
+	}
+}
+[System.Serializable]
+public class ResultsReload : MonoBehaviour
+{
+	public ResultsReload()
+	{
+	}
+	public void OnMouseDown()
+	{
+		Globals.gamestarted = 0;
+		Globals.power = 0;
+		Globals.panover = 0;
+		Globals.levelcoins = 0;
+		Globals.accel = 200;
+		Globals.maxspeed = 60;
+		Globals.brakespeed = 30;
+		Application.LoadLevel(Globals.leveljustplayed);
+	}
+	public void Main()
+	{
+	}
+}

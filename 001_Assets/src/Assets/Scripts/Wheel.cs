@@ -1,0 +1,18 @@
+using System;
+
+[System.Serializable]
+public class Wheel : UnityEngine.MonoBehaviour
+{
+    public virtual void Start()
+    {
+    }
+
+    public virtual void FixedUpdate()
+    {
+        transform.Rotate(-UnityEngine.Vector3.forward * UnityEngine.Time.deltaTime * (float)200);
+    }
+
+    public virtual void Main()
+    {
+    }
+}
