@@ -50,6 +50,7 @@ namespace UnityEngine
             foreach (var c in coroutines.ToArray())
                 if (!c.done && !c.owner.gameObject.destroyed && c.Ready())
                     c.Step();
+            coroutines.RemoveAll(c => c.done || c.owner.gameObject.destroyed);
             scene.RemoveAll(g => g.destroyed);
             if (level >= 0)
                 Load();
@@ -60,7 +61,6 @@ namespace UnityEngine
             foreach (var g in scene.Where(g => !g.kept))
                 g.destroyed = true;
             scene.RemoveAll(g => g.destroyed);
-            coroutines.RemoveAll(c => c.done || c.owner.gameObject.destroyed);
             Application.loadedLevel = level;
             Application.loadedLevelName = buildList[level].name;
             level = -1;
