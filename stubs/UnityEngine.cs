@@ -137,7 +137,8 @@ namespace UnityEngine
             {
                 c.awake = true;
                 c.Call("Awake");
-                c.Call("Main");
+                if (c.GetType().GetMethod("Main") != null)
+                    c.Call("Main");
             }
         }
 

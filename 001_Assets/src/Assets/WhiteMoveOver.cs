@@ -31,7 +31,7 @@ public class MoveWhiteOver : MonoBehaviour
 		}
 	}
 
-	void  Main ()
+	void  Start ()
 	{
 		InvokeRepeating("Moveme", 0f, 0.01f);
 	}
