@@ -51,10 +51,10 @@ public class GameTests
         StandIn.Frame();
         Assert.Equal("3", Find("L3").GetComponent<tk2dSpriteAnimator>().clip);
         Assert.Null(Find("L4").GetComponent<tk2dSpriteAnimator>().clip);
-        Assert.NotNull(Find("S003"));
-        Assert.Null(Find("S004"));
-        Assert.Null(Find("S005"));
-        Assert.NotNull(Find("S006"));
+        Assert.NotNull(Find("Level1Coin3Cover"));
+        Assert.Null(Find("Level2Coin1Cover"));
+        Assert.Null(Find("Level2Coin2Cover"));
+        Assert.NotNull(Find("Level2Coin3Cover"));
         Program.Send("L4", "OnMouseDown");
         StandIn.Frame();
         Assert.Equal("LevelSelect", Application.loadedLevelName);
