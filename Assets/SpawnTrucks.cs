@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [System.Serializable]
 public class SpawnTrucks : MonoBehaviour
@@ -26,7 +25,7 @@ public class EventText : MonoBehaviour
 	}
 	public void Update()
 	{
-		bu.text = RuntimeServices.op_Addition("Event: ", Globals.leveljustplayed.ToString());
+		bu.text = "Event: " + Globals.leveljustplayed.ToString();
 		bu.Commit();
 	}
 	public void Main()

@@ -1,7 +1,6 @@
 // Stand-ins for the game's Unity plug-ins, which are not on these machines: 2D Toolkit (tk2d) records what its
 // sprites and text would show; the AdMob plug-in, an ad service that is not rebuilt, counts the interstitial
-// requests and says so, with no network and no ad shown; the Boo and UnityScript runtimes join strings and
-// measure arrays for the scripts converted from UnityScript.
+// requests and says so, with no network and no ad shown.
 public class tk2dSpriteAnimator : UnityEngine.MonoBehaviour
 {
     public string clip;
@@ -37,27 +36,5 @@ public class AdmobAd
     {
         interstitialRequests++;
         System.Console.WriteLine("AdMob: interstitial ad requested");
-    }
-}
-
-namespace Boo.Lang.Runtime
-{
-    public static class RuntimeServices
-    {
-        public static string op_Addition(string lhs, string rhs)
-        {
-            return lhs + rhs;
-        }
-    }
-}
-
-namespace UnityScript.Lang
-{
-    public static class Extensions
-    {
-        public static int get_length(System.Array array)
-        {
-            return array.Length;
-        }
     }
 }

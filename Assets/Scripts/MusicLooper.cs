@@ -5,7 +5,7 @@ public class MusicLooper : UnityEngine.MonoBehaviour
 {
     public virtual void Awake()
     {
-        if (UnityScript.Lang.Extensions.get_length(UnityEngine.GameObject.FindGameObjectsWithTag("Music")) > 1)
+        if (UnityEngine.GameObject.FindGameObjectsWithTag("Music").Length > 1)
             UnityEngine.Object.Destroy(gameObject);
         UnityEngine.Object.DontDestroyOnLoad(gameObject);
     }
