@@ -25,7 +25,7 @@ void  OnTriggerEnter2D (Collider2D thingy)
 		
 		if (Globals.leveljustplayed >= Globals.levelsunlocked){
 			Globals.levelsunlocked = Globals.leveljustplayed;
-		Globals.levelsunlocked = Globals.levelsunlocked = Globals.levelsunlocked + 1;					
+		Globals.levelsunlocked = Globals.levelsunlocked + 1;					
 		PlayerPrefs.SetInt("LevelsUnlocked", Globals.levelsunlocked);
 		}		
 

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using System.Collections.Generic;
 
 [System.Serializable]
 public class Results : MonoBehaviour
@@ -8,16 +7,13 @@ public class Results : MonoBehaviour
 	public GameObject coin1;
 	public GameObject coin2;
 	public GameObject coin3;
-	public Results()
-	{
-	}
 	public void Start()
 	{
 		StartCoroutine_Auto(Coin1());
 	}
 	public System.Collections.IEnumerator Coin1()
 	{
-		yield return new WaitForSeconds((float)1);
+		yield return new WaitForSeconds(1);
 		if (Globals.levelcoins >= 1)
 		    coin1.active = true;
 		StartCoroutine_Auto(Coin2());
@@ -42,9 +38,6 @@ public class Results : MonoBehaviour
 [System.Serializable]
 public class ResultsReload : MonoBehaviour
 {
-	public ResultsReload()
-	{
-	}
 	public void OnMouseDown()
 	{
 		Globals.gamestarted = 0;

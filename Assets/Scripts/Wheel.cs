@@ -9,7 +9,7 @@ public class Wheel : UnityEngine.MonoBehaviour
 
     public virtual void FixedUpdate()
     {
-        transform.Rotate(-UnityEngine.Vector3.forward * UnityEngine.Time.deltaTime * (float)200);
+        transform.Rotate(-UnityEngine.Vector3.forward * UnityEngine.Time.deltaTime * 200);
     }
 
     public virtual void Main()
