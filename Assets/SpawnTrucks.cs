@@ -13,16 +13,3 @@ public class SpawnTrucks : MonoBehaviour
 		InvokeRepeating("TrucksUp", 0, 2);
 	}
 }
-[System.Serializable]
-public class EventText : MonoBehaviour
-{
-	public tk2dTextMesh bu;
-	public void Update()
-	{
-		bu.text = "Event: " + Globals.leveljustplayed.ToString();
-		bu.Commit();
-	}
-	public void Main()
-	{
-	}
-}
