@@ -137,8 +137,7 @@ namespace UnityEngine
             {
                 c.awake = true;
                 c.Call("Awake");
-                if (c.GetType().GetMethod("Main") != null)
-                    c.Call("Main");
+                c.GetType().GetMethod("Main")?.Invoke(c, null);
             }
         }
 
