@@ -46,13 +46,12 @@ public static class Scenes
             var button = Make("L" + i, i, typeof(tk2dSpriteAnimator));
             var script = button.AddComponent(typeof(L1).Assembly.GetType("L" + i));
             script.GetType().GetField("Levelbutton").SetValue(script, button.GetComponent<tk2dSpriteAnimator>());
-        }
-        for (int i = 1; i <= 21; i++)
             for (int coin = 1; coin <= 3; coin++)
             {
                 var cover = "Level" + i + "Coin" + coin + "Cover";
                 Make(cover, i, typeof(L1).Assembly.GetType(cover));
             }
+        }
         Make("Menu", 0, typeof(MainMenuSel));
     }
 
